@@ -1,6 +1,6 @@
 using UnityEngine;
 using DG.Tweening;
-using DG.Tweening.Core;
+using RCC_Core;
 
 public class ContainInfo : MonoBehaviour
 {

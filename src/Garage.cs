@@ -2,6 +2,7 @@ using UnityEngine;
 using System.Collections.Generic;
 using UnityEngine.UI;
 using GameDataEditor;
+using DarkTonic.MasterAudio;
 
 public class Garage:SDKComponent
 {

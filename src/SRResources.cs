@@ -11,154 +11,205 @@ public sealed partial class SRResources
     public sealed partial class Skin
     {
         /// <summary>
+        /// Assigned only by the static constructor. Position in that list is the index each
+        /// accessor reads.
+        /// </summary>
+        private static System.Collections.Generic.IList<TypeSafe.IResource> __ts_internal_resources;
+        /// <summary>
+        /// Null until the first GetContentsRecursive call, then fixed.
+        /// </summary>
+        private static System.Collections.Generic.IList<TypeSafe.IResource> __ts_internal_recursiveLookupCache;
+
+        private Skin()
+        {
+        }
+
+        static Skin()
+        {
+            __ts_internal_resources = new System.Collections.ObjectModel.ReadOnlyCollection<TypeSafe.IResource>(new TypeSafe.IResource[]
+            {
+                new TypeSafe.Resource<UnityEngine.Texture2D>("qb_LoadBrushIcon", "Skin/qb_LoadBrushIcon"),
+                new TypeSafe.Resource<UnityEngine.Texture2D>("qb_addPrefabIcon", "Skin/qb_addPrefabIcon"),
+                new TypeSafe.Resource<UnityEngine.Texture2D>("qb_LoadBrushIconLarge", "Skin/qb_LoadBrushIconLarge"),
+                new TypeSafe.Resource<UnityEngine.Texture2D>("qb_brushIcon_Inactive", "Skin/qb_brushIcon_Inactive"),
+                new TypeSafe.Resource<UnityEngine.Texture2D>("qb_SavedBrushIcon", "Skin/qb_SavedBrushIcon"),
+                new TypeSafe.Resource<UnityEngine.Texture2D>("qb_SavedBrushIcon_Active", "Skin/qb_SavedBrushIcon_Active"),
+                new TypeSafe.Resource<UnityEngine.Texture2D>("qb_LoadBrushIcon_hover", "Skin/qb_LoadBrushIcon_hover"),
+                new TypeSafe.Resource<UnityEngine.Texture2D>("qb_SaveBrushIcon", "Skin/qb_SaveBrushIcon"),
+                new TypeSafe.Resource<UnityEngine.Texture2D>("qb_removePrefabXIcon_hover", "Skin/qb_removePrefabXIcon_hover"),
+                new TypeSafe.Resource<UnityEngine.Texture2D>("qb_placementIcon_Active", "Skin/qb_placementIcon_Active"),
+                new TypeSafe.Resource<UnityEngine.Texture2D>("qb_selectPrefabCheck_off", "Skin/qb_selectPrefabCheck_off"),
+                new TypeSafe.Resource<UnityEngine.Texture2D>("qb_prefabPaneDropdownIcon_open_normal", "Skin/qb_prefabPaneDropdownIcon_open_normal"),
+                new TypeSafe.Resource<UnityEngine.Texture2D>("qb_TemplateActiveIcon_active", "Skin/qb_TemplateActiveIcon_active"),
+                new TypeSafe.Resource<UnityEngine.Texture2D>("qb_eraserIcon_Inactive", "Skin/qb_eraserIcon_Inactive"),
+                new TypeSafe.Resource<UnityEngine.Texture2D>("qb_SelectPrefabCheck_active", "Skin/qb_SelectPrefabCheck_active"),
+                new TypeSafe.Resource<UnityEngine.Texture2D>("qb_brushIcon_Locked", "Skin/qb_brushIcon_Locked"),
+                new TypeSafe.Resource<UnityEngine.Texture2D>("qb_prefabPaneDropdownIcon_closed_normal", "Skin/qb_prefabPaneDropdownIcon_closed_normal"),
+                new TypeSafe.Resource<UnityEngine.Texture2D>("qb_ClearBrushIcon", "Skin/qb_ClearBrushIcon"),
+                new TypeSafe.Resource<UnityEngine.Texture2D>("qb_TemplateDirtyAsterisk", "Skin/qb_TemplateDirtyAsterisk"),
+                new TypeSafe.Resource<UnityEngine.Texture2D>("qb_prefabPaneDropdownIcon_closed_active", "Skin/qb_prefabPaneDropdownIcon_closed_active"),
+                new TypeSafe.Resource<UnityEngine.Texture2D>("qb_TemplateActiveIcon_on", "Skin/qb_TemplateActiveIcon_on"),
+                new TypeSafe.Resource<UnityEngine.Texture2D>("qb_prefabPaneDropdownIcon_open_active", "Skin/qb_prefabPaneDropdownIcon_open_active"),
+                new TypeSafe.Resource<UnityEngine.Texture2D>("qb_SaveBrushIcon_hover", "Skin/qb_SaveBrushIcon_hover"),
+                new TypeSafe.Resource<UnityEngine.Texture2D>("qb_TemplateTabBackground_inactive", "Skin/qb_TemplateTabBackground_inactive"),
+                new TypeSafe.Resource<UnityEngine.Texture2D>("qb_prefabFieldBackground", "Skin/qb_prefabFieldBackground"),
+                new TypeSafe.Resource<UnityEngine.Texture2D>("qb_TemplateActiveIcon_off", "Skin/qb_TemplateActiveIcon_off"),
+                new TypeSafe.Resource<UnityEngine.Texture2D>("qb_selectPrefabCheck_on", "Skin/qb_selectPrefabCheck_on"),
+                new TypeSafe.Resource<UnityEngine.Texture2D>("qb_LoadBrushIconLarge_hover", "Skin/qb_LoadBrushIconLarge_hover"),
+                new TypeSafe.Resource<UnityEngine.Texture2D>("qb_addPrefabField", "Skin/qb_addPrefabField"),
+                new TypeSafe.Resource<UnityEngine.Texture2D>("qb_bullet", "Skin/qb_bullet")
+            });
+        }
+
+        /// <summary>
 		/// Texture referenced by asset 7e5aea1ed47d15043bde0c0846dbee66
         /// </summary>
-        public static TypeSafe.Resource<UnityEngine.Texture2D> qb_LoadBrushIcon { get { return (TypeSafe.Resource<UnityEngine.Texture2D>)__ts_internal_resources[10]; } }
+        public static TypeSafe.Resource<UnityEngine.Texture2D> qb_LoadBrushIcon { get { return (TypeSafe.Resource<UnityEngine.Texture2D>)__ts_internal_resources[0]; } }
         
         /// <summary>
 		/// Texture referenced by asset 0a3945cbf6bb5315495bf13b9ba6da3a
         /// </summary>
-        public static TypeSafe.Resource<UnityEngine.Texture2D> qb_addPrefabIcon { get { return (TypeSafe.Resource<UnityEngine.Texture2D>)__ts_internal_resources[11]; } }
+        public static TypeSafe.Resource<UnityEngine.Texture2D> qb_addPrefabIcon { get { return (TypeSafe.Resource<UnityEngine.Texture2D>)__ts_internal_resources[1]; } }
         
         /// <summary>
 		/// Texture referenced by asset c62dbfb9d449c7447858bc4d54516788
         /// </summary>
-        public static TypeSafe.Resource<UnityEngine.Texture2D> qb_LoadBrushIconLarge { get { return (TypeSafe.Resource<UnityEngine.Texture2D>)__ts_internal_resources[12]; } }
+        public static TypeSafe.Resource<UnityEngine.Texture2D> qb_LoadBrushIconLarge { get { return (TypeSafe.Resource<UnityEngine.Texture2D>)__ts_internal_resources[2]; } }
         
         /// <summary>
 		/// Texture referenced by asset eb463a47b10ab5b4587f376b624aadef
         /// </summary>
-        public static TypeSafe.Resource<UnityEngine.Texture2D> qb_brushIcon_Inactive { get { return (TypeSafe.Resource<UnityEngine.Texture2D>)__ts_internal_resources[13]; } }
+        public static TypeSafe.Resource<UnityEngine.Texture2D> qb_brushIcon_Inactive { get { return (TypeSafe.Resource<UnityEngine.Texture2D>)__ts_internal_resources[3]; } }
         
         /// <summary>
 		/// Texture referenced by asset b9ad661e74ef3e84e916d4e1a0a238e8
         /// </summary>
-        public static TypeSafe.Resource<UnityEngine.Texture2D> qb_SavedBrushIcon { get { return (TypeSafe.Resource<UnityEngine.Texture2D>)__ts_internal_resources[14]; } }
+        public static TypeSafe.Resource<UnityEngine.Texture2D> qb_SavedBrushIcon { get { return (TypeSafe.Resource<UnityEngine.Texture2D>)__ts_internal_resources[4]; } }
         
         /// <summary>
 		/// Texture referenced by asset fdac9362f138e65409920a2e99f6014d
         /// </summary>
-        public static TypeSafe.Resource<UnityEngine.Texture2D> qb_SavedBrushIcon_Active { get { return (TypeSafe.Resource<UnityEngine.Texture2D>)__ts_internal_resources[15]; } }
+        public static TypeSafe.Resource<UnityEngine.Texture2D> qb_SavedBrushIcon_Active { get { return (TypeSafe.Resource<UnityEngine.Texture2D>)__ts_internal_resources[5]; } }
         
         /// <summary>
 		/// Texture referenced by asset cfe584c3c7e16e84a9304323d8b61f31
         /// </summary>
-        public static TypeSafe.Resource<UnityEngine.Texture2D> qb_LoadBrushIcon_hover { get { return (TypeSafe.Resource<UnityEngine.Texture2D>)__ts_internal_resources[16]; } }
+        public static TypeSafe.Resource<UnityEngine.Texture2D> qb_LoadBrushIcon_hover { get { return (TypeSafe.Resource<UnityEngine.Texture2D>)__ts_internal_resources[6]; } }
         
         /// <summary>
 		/// Texture referenced by asset 6b4166623674dcb4c93ea21c6430fcf6
         /// </summary>
-        public static TypeSafe.Resource<UnityEngine.Texture2D> qb_SaveBrushIcon { get { return (TypeSafe.Resource<UnityEngine.Texture2D>)__ts_internal_resources[17]; } }
+        public static TypeSafe.Resource<UnityEngine.Texture2D> qb_SaveBrushIcon { get { return (TypeSafe.Resource<UnityEngine.Texture2D>)__ts_internal_resources[7]; } }
         
         /// <summary>
 		/// Texture referenced by asset eaa02b933d0a2944ea60c42ae38c5cb3
         /// </summary>
-        public static TypeSafe.Resource<UnityEngine.Texture2D> qb_removePrefabXIcon_hover { get { return (TypeSafe.Resource<UnityEngine.Texture2D>)__ts_internal_resources[18]; } }
+        public static TypeSafe.Resource<UnityEngine.Texture2D> qb_removePrefabXIcon_hover { get { return (TypeSafe.Resource<UnityEngine.Texture2D>)__ts_internal_resources[8]; } }
         
         /// <summary>
 		/// Texture referenced by asset db3f8e3829291e2458d880b06d58e073
         /// </summary>
-        public static TypeSafe.Resource<UnityEngine.Texture2D> qb_placementIcon_Active { get { return (TypeSafe.Resource<UnityEngine.Texture2D>)__ts_internal_resources[19]; } }
+        public static TypeSafe.Resource<UnityEngine.Texture2D> qb_placementIcon_Active { get { return (TypeSafe.Resource<UnityEngine.Texture2D>)__ts_internal_resources[9]; } }
         
         /// <summary>
 		/// Texture referenced by asset 63f77eadf55188f418e3ed7a03606a62
         /// </summary>
-        public static TypeSafe.Resource<UnityEngine.Texture2D> qb_selectPrefabCheck_off { get { return (TypeSafe.Resource<UnityEngine.Texture2D>)__ts_internal_resources[20]; } }
+        public static TypeSafe.Resource<UnityEngine.Texture2D> qb_selectPrefabCheck_off { get { return (TypeSafe.Resource<UnityEngine.Texture2D>)__ts_internal_resources[10]; } }
         
         /// <summary>
 		/// Texture referenced by asset 4cb97f7f710830c46bb0e4ec44e9d329
         /// </summary>
-        public static TypeSafe.Resource<UnityEngine.Texture2D> qb_prefabPaneDropdownIcon_open_normal { get { return (TypeSafe.Resource<UnityEngine.Texture2D>)__ts_internal_resources[21]; } }
+        public static TypeSafe.Resource<UnityEngine.Texture2D> qb_prefabPaneDropdownIcon_open_normal { get { return (TypeSafe.Resource<UnityEngine.Texture2D>)__ts_internal_resources[11]; } }
         
         /// <summary>
 		/// Texture referenced by asset f332cbcb948166c4992d65059a149a0e
         /// </summary>
-        public static TypeSafe.Resource<UnityEngine.Texture2D> qb_TemplateActiveIcon_active { get { return (TypeSafe.Resource<UnityEngine.Texture2D>)__ts_internal_resources[22]; } }
+        public static TypeSafe.Resource<UnityEngine.Texture2D> qb_TemplateActiveIcon_active { get { return (TypeSafe.Resource<UnityEngine.Texture2D>)__ts_internal_resources[12]; } }
         
         /// <summary>
 		/// Texture referenced by asset 640b6263bb2d5d941afb3d9ef0bbe401
         /// </summary>
-        public static TypeSafe.Resource<UnityEngine.Texture2D> qb_eraserIcon_Inactive { get { return (TypeSafe.Resource<UnityEngine.Texture2D>)__ts_internal_resources[23]; } }
+        public static TypeSafe.Resource<UnityEngine.Texture2D> qb_eraserIcon_Inactive { get { return (TypeSafe.Resource<UnityEngine.Texture2D>)__ts_internal_resources[13]; } }
         
         /// <summary>
 		/// Texture referenced by asset c9dd303cd89cfad44add083b23165b89
         /// </summary>
-        public static TypeSafe.Resource<UnityEngine.Texture2D> qb_SelectPrefabCheck_active { get { return (TypeSafe.Resource<UnityEngine.Texture2D>)__ts_internal_resources[24]; } }
+        public static TypeSafe.Resource<UnityEngine.Texture2D> qb_SelectPrefabCheck_active { get { return (TypeSafe.Resource<UnityEngine.Texture2D>)__ts_internal_resources[14]; } }
         
         /// <summary>
 		/// Texture referenced by asset 616f3446bacf78b4c8d0e96ba722aa7f
         /// </summary>
-        public static TypeSafe.Resource<UnityEngine.Texture2D> qb_brushIcon_Locked { get { return (TypeSafe.Resource<UnityEngine.Texture2D>)__ts_internal_resources[25]; } }
+        public static TypeSafe.Resource<UnityEngine.Texture2D> qb_brushIcon_Locked { get { return (TypeSafe.Resource<UnityEngine.Texture2D>)__ts_internal_resources[15]; } }
         
         /// <summary>
 		/// Texture referenced by asset 8795f465e3eabc24f8269cbc98a77579
         /// </summary>
-        public static TypeSafe.Resource<UnityEngine.Texture2D> qb_prefabPaneDropdownIcon_closed_normal { get { return (TypeSafe.Resource<UnityEngine.Texture2D>)__ts_internal_resources[26]; } }
+        public static TypeSafe.Resource<UnityEngine.Texture2D> qb_prefabPaneDropdownIcon_closed_normal { get { return (TypeSafe.Resource<UnityEngine.Texture2D>)__ts_internal_resources[16]; } }
         
         /// <summary>
 		/// Texture referenced by asset 7c56e6ff53b2bc8428619837a06efb98
         /// </summary>
-        public static TypeSafe.Resource<UnityEngine.Texture2D> qb_ClearBrushIcon { get { return (TypeSafe.Resource<UnityEngine.Texture2D>)__ts_internal_resources[27]; } }
+        public static TypeSafe.Resource<UnityEngine.Texture2D> qb_ClearBrushIcon { get { return (TypeSafe.Resource<UnityEngine.Texture2D>)__ts_internal_resources[17]; } }
         
         /// <summary>
 		/// Texture referenced by asset e7438280e3d51e5459e08545f6da2cf1
         /// </summary>
-        public static TypeSafe.Resource<UnityEngine.Texture2D> qb_TemplateDirtyAsterisk { get { return (TypeSafe.Resource<UnityEngine.Texture2D>)__ts_internal_resources[28]; } }
+        public static TypeSafe.Resource<UnityEngine.Texture2D> qb_TemplateDirtyAsterisk { get { return (TypeSafe.Resource<UnityEngine.Texture2D>)__ts_internal_resources[18]; } }
         
         /// <summary>
 		/// Texture referenced by asset ce4969a85ce251e4b866dae9bc903dfd
         /// </summary>
-        public static TypeSafe.Resource<UnityEngine.Texture2D> qb_prefabPaneDropdownIcon_closed_active { get { return (TypeSafe.Resource<UnityEngine.Texture2D>)__ts_internal_resources[29]; } }
+        public static TypeSafe.Resource<UnityEngine.Texture2D> qb_prefabPaneDropdownIcon_closed_active { get { return (TypeSafe.Resource<UnityEngine.Texture2D>)__ts_internal_resources[19]; } }
         
         /// <summary>
 		/// Texture referenced by asset 3e3bb3ae1c3244545adb387c5b67462b
         /// </summary>
-        public static TypeSafe.Resource<UnityEngine.Texture2D> qb_TemplateActiveIcon_on { get { return (TypeSafe.Resource<UnityEngine.Texture2D>)__ts_internal_resources[30]; } }
+        public static TypeSafe.Resource<UnityEngine.Texture2D> qb_TemplateActiveIcon_on { get { return (TypeSafe.Resource<UnityEngine.Texture2D>)__ts_internal_resources[20]; } }
         
         /// <summary>
 		/// Texture referenced by asset 0dd83a5971ef4a34b8472a285cdfdb34
         /// </summary>
-        public static TypeSafe.Resource<UnityEngine.Texture2D> qb_prefabPaneDropdownIcon_open_active { get { return (TypeSafe.Resource<UnityEngine.Texture2D>)__ts_internal_resources[31]; } }
+        public static TypeSafe.Resource<UnityEngine.Texture2D> qb_prefabPaneDropdownIcon_open_active { get { return (TypeSafe.Resource<UnityEngine.Texture2D>)__ts_internal_resources[21]; } }
         
         /// <summary>
 		/// Texture referenced by asset 53667343961af9d418579938065f4756
         /// </summary>
-        public static TypeSafe.Resource<UnityEngine.Texture2D> qb_SaveBrushIcon_hover { get { return (TypeSafe.Resource<UnityEngine.Texture2D>)__ts_internal_resources[32]; } }
+        public static TypeSafe.Resource<UnityEngine.Texture2D> qb_SaveBrushIcon_hover { get { return (TypeSafe.Resource<UnityEngine.Texture2D>)__ts_internal_resources[22]; } }
         
         /// <summary>
 		/// Texture referenced by asset b434f9d402b03e64e9af864cc77fb79a
         /// </summary>
-        public static TypeSafe.Resource<UnityEngine.Texture2D> qb_TemplateTabBackground_inactive { get { return (TypeSafe.Resource<UnityEngine.Texture2D>)__ts_internal_resources[33]; } }
+        public static TypeSafe.Resource<UnityEngine.Texture2D> qb_TemplateTabBackground_inactive { get { return (TypeSafe.Resource<UnityEngine.Texture2D>)__ts_internal_resources[23]; } }
         
         /// <summary>
 		/// Texture referenced by asset 96ef32fe91283ec4cb24908cfbab621d
         /// </summary>
-        public static TypeSafe.Resource<UnityEngine.Texture2D> qb_prefabFieldBackground { get { return (TypeSafe.Resource<UnityEngine.Texture2D>)__ts_internal_resources[34]; } }
+        public static TypeSafe.Resource<UnityEngine.Texture2D> qb_prefabFieldBackground { get { return (TypeSafe.Resource<UnityEngine.Texture2D>)__ts_internal_resources[24]; } }
         
         /// <summary>
 		/// Texture referenced by asset edac9ca6ceccbe94bbfe1ea2b9fa2324
         /// </summary>
-        public static TypeSafe.Resource<UnityEngine.Texture2D> qb_TemplateActiveIcon_off { get { return (TypeSafe.Resource<UnityEngine.Texture2D>)__ts_internal_resources[35]; } }
+        public static TypeSafe.Resource<UnityEngine.Texture2D> qb_TemplateActiveIcon_off { get { return (TypeSafe.Resource<UnityEngine.Texture2D>)__ts_internal_resources[25]; } }
         
         /// <summary>
 		/// Texture referenced by asset 486c097fa097f9f419627db29a05e608
         /// </summary>
-        public static TypeSafe.Resource<UnityEngine.Texture2D> qb_selectPrefabCheck_on { get { return (TypeSafe.Resource<UnityEngine.Texture2D>)__ts_internal_resources[36]; } }
+        public static TypeSafe.Resource<UnityEngine.Texture2D> qb_selectPrefabCheck_on { get { return (TypeSafe.Resource<UnityEngine.Texture2D>)__ts_internal_resources[26]; } }
         
         /// <summary>
 		/// Texture referenced by asset df0f104e10fee8f4b99e6f8d945bb785
         /// </summary>
-        public static TypeSafe.Resource<UnityEngine.Texture2D> qb_LoadBrushIconLarge_hover { get { return (TypeSafe.Resource<UnityEngine.Texture2D>)__ts_internal_resources[37]; } }
+        public static TypeSafe.Resource<UnityEngine.Texture2D> qb_LoadBrushIconLarge_hover { get { return (TypeSafe.Resource<UnityEngine.Texture2D>)__ts_internal_resources[27]; } }
         
         /// <summary>
 		/// Texture referenced by asset fcddbf88d5ef5b64eae19f47cc298cbc
         /// </summary>
-        public static TypeSafe.Resource<UnityEngine.Texture2D> qb_addPrefabField { get { return (TypeSafe.Resource<UnityEngine.Texture2D>)__ts_internal_resources[38]; } }
+        public static TypeSafe.Resource<UnityEngine.Texture2D> qb_addPrefabField { get { return (TypeSafe.Resource<UnityEngine.Texture2D>)__ts_internal_resources[28]; } }
 
         /// <summary>
 		/// Texture referenced by asset 256b5ff09e3955e469f0cf3d3216d599
         /// </summary>
-        public static TypeSafe.Resource<UnityEngine.Texture2D> qb_bullet { get { return (TypeSafe.Resource<UnityEngine.Texture2D>)__ts_internal_resources[39]; } }
+        public static TypeSafe.Resource<UnityEngine.Texture2D> qb_bullet { get { return (TypeSafe.Resource<UnityEngine.Texture2D>)__ts_internal_resources[29]; } }
 
 		/// <summary>
         /// Access all the resources contained within the Skin directory in an array or list.
