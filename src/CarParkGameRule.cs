@@ -139,7 +139,7 @@ public class CarParkGameRule : MonoBehaviour {
 
 
     /// <summary>
-    /// Small cars set the flag false here, but the callback overload below sets it true for names
+    /// Small cars set the flag true here, as the callback overload below does for names
     /// containing "SmallCar".
     /// </summary>
     public void ChangeUsrCar(RCCCarControllerV2 _userCar) {
@@ -148,10 +148,10 @@ public class CarParkGameRule : MonoBehaviour {
             userCar.canControl = false;
         }
 
-        SmallCarChangeCameraFlag = true;
+        SmallCarChangeCameraFlag = false;
         if (_userCar.gameObject.name.Contains("Small"))
         {
-            SmallCarChangeCameraFlag = false;
+            SmallCarChangeCameraFlag = true;
         }
 
         userCar = _userCar;
@@ -350,8 +350,9 @@ public class CarParkGameRule : MonoBehaviour {
             money = (st - Main.Sington().GetNowLevelData(Main.Sington().GetUserData().nowlevel).nowStars) * Main.Sington().GetNowLevelData(level).money;
             Main.Sington().GetNowLevelData(Main.Sington().GetUserData().nowlevel).nowStars = st;
         }
-        // Assumes data exists for the next level.
-        Main.Sington().GetNowLevelData(Main.Sington().GetUserData().nowlevel+1).isunlcok=true;
+        // Unlocks the next level when the data has one.
+        if (Main.Sington().GetNowLevelData(Main.Sington().GetUserData().nowlevel + 1) != null)
+            Main.Sington().GetNowLevelData(Main.Sington().GetUserData().nowlevel+1).isunlcok=true;
 
         uiCtrl.SetWinInfo(money, (int)time * Main.Sington().GetNowLevelData(level).exmoney, "x" + lxt+"    x"+Main.Sington().GetNowLevelData(level).money, "x" + (int)time + "    x" + Main.Sington().GetNowLevelData(level).exmoney);
         // Time bonus is whole remaining seconds × exmoney. Example: 42.7 s left and exmoney 5
@@ -454,6 +455,7 @@ public class CarParkGameRule : MonoBehaviour {
     }
 
     public void OnNextLevel() {
+        TimeManager.scale = 1;
         // No data for a next level sends the player back to the cover scene.
         if (Main.Sington().GetNowLevelData(Main.Sington().GetUserData().nowlevel + 1)==null)
         {
