@@ -275,17 +275,23 @@ public static class GameScenes
         east.LastVisibleControlPoint.GetComponent<TrafficPointInfo>().nextPaths = new[] { west };
         west.LastVisibleControlPoint.GetComponent<TrafficPointInfo>().nextPaths = new[] { east };
 
-        GameObject obj = Obj("TrafficCar1", center.transform);
+        TrafficCar("TrafficCar1", center.transform, east);
+        return center;
+    }
+
+    public static AICar TrafficCar(string name, Transform parent, CurvySpline path)
+    {
+        GameObject obj = Obj(name, parent);
         obj.layer = VehicleLayer;
         obj.AddComponent<Rigidbody>();
         Box(obj, 2, 2, 4, false);
         AICar car = obj.AddComponent<AICar>();
-        car.path = east;
+        car.path = path;
         car.carModel = Obj("Model", obj.transform);
         car.wheels = new Transform[0];
         car.groundLayer = 1 << GroundLayer;
         car.Vehicle = 1 << VehicleLayer;
-        return center;
+        return car;
     }
 
     public static CurvySpline Road(string name, Transform parent, params Vector3[] points)
