@@ -34,15 +34,16 @@ namespace UnityEngine
 
         public static Object Instantiate(Object original)
         {
-            return Player.Instantiate((GameObject)original);
+            return Player.Instantiate((GameObject)original, null);
         }
 
         public static Object Instantiate(Object original, Vector3 position, Quaternion rotation)
         {
-            GameObject obj = Player.Instantiate((GameObject)original);
-            obj.transform.position = position;
-            obj.transform.rotation = rotation;
-            return obj;
+            return Player.Instantiate((GameObject)original, copy =>
+            {
+                copy.position = position;
+                copy.rotation = rotation;
+            });
         }
 
         public static void DontDestroyOnLoad(Object target)

@@ -309,8 +309,8 @@ namespace UnityEngine
             return asset;
         }
 
-        /// <summary>A prefab's copy is built fresh from the prefab's build; Awake follows the build.</summary>
-        internal static GameObject Instantiate(GameObject original)
+        /// <summary>A prefab's copy is built fresh from the prefab's build and placed; Awake follows.</summary>
+        internal static GameObject Instantiate(GameObject original, Action<Transform> place)
         {
             building++;
             GameObject copy;
@@ -318,6 +318,10 @@ namespace UnityEngine
             {
                 copy = original.prefab();
                 copy.name = original.name + "(Clone)";
+                if (place != null)
+                {
+                    place(copy.transform);
+                }
             }
             finally
             {
@@ -350,7 +354,6 @@ namespace UnityEngine
                         DestroyNow(obj);
                     }
                 }
-                invocations.RemoveAll(call => call.target.destroyed);
                 Application.loadedLevelName = name;
             }
             building++;
