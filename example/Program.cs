@@ -59,7 +59,7 @@ public static class Program
     }
 
     /// <summary>The host drives the bus onto the spot; the physics engine would report the trigger.</summary>
-    static void Park(CarParkGameRule rule, GameObject spot)
+    public static void Park(CarParkGameRule rule, GameObject spot)
     {
         rule.userCar.transform.position = spot.transform.position;
         Host.TriggerEnter(spot.GetComponent<Collider>(), rule.userCar.transform.FindChild("ParkCube_Bus").GetComponent<Collider>());

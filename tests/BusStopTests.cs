@@ -18,8 +18,7 @@ public class BusStopTests : GameTest
         DancePeople first = mission.list[0], second = mission.list[1];
         Vector3 waiting = second.transform.position;
 
-        rule.userCar.transform.position = stop.transform.position;
-        Host.TriggerEnter(stop.GetComponent<Collider>(), Cube(rule.userCar));
+        Program.Park(rule, stop);
         Host.Run(1.9f);
         Assert.True(Shown("OpenBusDoor"));
         Assert.Equal(waiting, second.transform.position);

@@ -14,13 +14,6 @@ public class LevelPlayTests : GameTest
         return Find<CarParkGameRule>();
     }
 
-    static void Park(CarParkGameRule rule, GameObject spot)
-    {
-        rule.userCar.transform.position = spot.transform.position;
-        Host.TriggerEnter(spot.GetComponent<Collider>(), Cube(rule.userCar));
-        Host.Step();
-    }
-
     [Fact]
     public void Starting_a_level_loads_it_and_the_bus_and_runs_the_countdown()
     {
@@ -129,7 +122,7 @@ public class LevelPlayTests : GameTest
         foreach (GameObject stop in GameObject.FindGameObjectsWithTag(SRTags.MissionPoint))
         {
             Assert.False(rule.finalPoint.activeSelf);
-            Park(rule, stop);
+            Program.Park(rule, stop);
             Assert.Equal("Camera2", rule.followCamera.NowCameraName);
             Assert.False(rule.userCar.canControl);
             Host.Run(15);
@@ -146,7 +139,7 @@ public class LevelPlayTests : GameTest
         CarParkGameRule rule = StartLevel();
         rule.time = 70.5f;
         rule.finalPoint.SetActive(true);
-        Park(rule, rule.finalPoint);
+        Program.Park(rule, rule.finalPoint);
         Host.Run(1.9f);
         Assert.False(rule.uiCtrl.winPanel.activeSelf);
 
@@ -170,7 +163,7 @@ public class LevelPlayTests : GameTest
         CarParkGameRule rule = StartLevel(3);
         rule.time = 140.5f;
         rule.finalPoint.SetActive(true);
-        Park(rule, rule.finalPoint);
+        Program.Park(rule, rule.finalPoint);
         Host.Run(2.1f);
 
         Assert.True(rule.uiCtrl.winPanel.activeSelf);
