@@ -234,7 +234,11 @@ public static class GameScenes
         rule.cameraList = new[] { "Camera1", "Camera3" };
         rule.uiCtrl = InGameUI();
         rule.frafficCtrlCenter = Traffic();
-        Add<MessageBox>("MessageBox");
+        MessageBox box = Add<MessageBox>("MessageBox");
+        box.panel = Obj("TipPanel", box.transform);
+        box.text = Add<Text>("TipText", box.panel.transform);
+        box.buttonText = Add<Text>("TipButtonText", box.panel.transform);
+        box.panel.SetActive(false);
     }
 
     static CarParkUICtrl InGameUI()

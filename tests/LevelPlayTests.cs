@@ -271,4 +271,20 @@ public class LevelPlayTests : GameTest
         Main.Sington().GetUserData().money += 5;
         Assert.Equal(1505, Main.Sington().GetUserData().money);
     }
+
+    [Fact]
+    public void A_completed_level_id_shows_the_tip_and_its_button_closes_it()
+    {
+        CarParkGameRule rule = StartLevel();
+        MessageBox box = Find<MessageBox>();
+        Assert.False(box.panel.activeSelf);
+
+        rule.AddLevelId();
+        Assert.True(box.panel.activeSelf);
+        Assert.Equal("Show Button", box.text.text);
+        Assert.Equal("OK", box.buttonText.text);
+
+        box.OnButton();
+        Assert.False(box.panel.activeSelf);
+    }
 }
