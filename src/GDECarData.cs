@@ -24,6 +24,7 @@ namespace GameDataEditor
         public float handlAdd;
         public string nowpaint;
         public string nowwheel;
+        public string nowborad;
         public List<string> paint_list = new List<string>();
         public List<string> wheel_list = new List<string>();
         public List<string> borad_list = new List<string>();

@@ -130,6 +130,7 @@ public class Garage:SDKComponent
 
     void ChangeBoard(NotificationCenter.Notification note)
     {
+        GetNowCar().nowborad = ((ItemBuyButton)note.sender).data;
         NotificationCenter.DefaultCenter.PostNotification(this, "FreashPartyBusSurface");
         MasterAudio.PlaySound("WheelUpdate");
     }
@@ -269,6 +270,11 @@ public class Garage:SDKComponent
 
     public override void OnRewardAdCompleted()
     {
+        // A car at level 5 is full and is not upgraded.
+        if (cars[nowCar].nowLevel >= 5)
+        {
+            return;
+        }
         cars[nowCar].nowLevel++;
         FreashPage();
         MasterAudio.PlaySound("upgrade");
@@ -284,6 +290,11 @@ public class Garage:SDKComponent
 
     void UpgradeYes()
     {
+        // A car at level 5 is full and is not upgraded.
+        if (cars[nowCar].nowLevel >= 5)
+        {
+            return;
+        }
         // Cash is taken only when the balance covers the cost, so this path never drives money
         // below zero.
         if (Main.Sington().GetUserData().money >= cars[nowCar].upDateMoney)

@@ -14,7 +14,7 @@ public class loadinterludeAnim : MonoBehaviour
         anims = GetComponent<UITween>(); 
         if (startTime == 0)
         {
-            isStart = false;
+            isStart = true;
             anims.Show();
         }
     }

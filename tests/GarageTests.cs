@@ -119,6 +119,11 @@ public class GarageTests : GameTest
         Confirm();
         Assert.Equal(5, garage.GetNowCar().nowLevel);
         Assert.False(Shown("UpgradeButton2"));
+        int money = Main.Sington().GetUserData().money;
+        garage.OnClickUpdate();
+        Confirm();
+        Assert.Equal(5, garage.GetNowCar().nowLevel);
+        Assert.Equal(money, Main.Sington().GetUserData().money);
     }
 
     [Fact]
@@ -145,6 +150,10 @@ public class GarageTests : GameTest
         garage.OnFullUpdate();
         Assert.Equal(1, garage.GetNowCar().nowLevel);
         Assert.Equal(1500, Main.Sington().GetUserData().money);
+
+        garage.GetNowCar().nowLevel = 5;
+        garage.OnFullUpdate();
+        Assert.Equal(5, garage.GetNowCar().nowLevel);
     }
 
     [Fact]
@@ -161,6 +170,7 @@ public class GarageTests : GameTest
 
         Assert.Equal("paint2", garage.GetNowCar().nowpaint);
         Assert.Equal("wheel2", garage.GetNowCar().nowwheel);
+        Assert.Equal("board2", garage.GetNowCar().nowborad);
         Assert.Equal(3, listener.count);
         Assert.Equal(new[] { "Paint", "WheelUpdate", "WheelUpdate" }, MasterAudio.PlayedSounds);
     }
