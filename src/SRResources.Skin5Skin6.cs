@@ -6,9 +6,9 @@ public sealed partial class SRResources
         { 
             get
             { 
-                // The accessors in this part read indices 11 through 25 of the class's resource
-                // list, so that list must hold at least 26 entries or these getters throw on
-                // access. The cast throws InvalidCastException if the entry at 11 is a Resource of
+                // The Skin_1 accessors in this file read indices 11 through 25 of the class's
+                // resource list, so that list must hold at least 26 entries or these getters throw
+                // on access. The cast throws InvalidCastException if the entry at 11 is a Resource of
                 // another asset type, because Resource<Texture2D> and Resource<GUISkin> are
                 // unrelated closed generic types.
                 return ((global::TypeSafe.Resource<global::UnityEngine.Texture2D>)(__ts_internal_resources[11]));
@@ -351,7 +351,7 @@ public sealed partial class SRResources
             get
             { 
                 // UnityPlus_Icon_Plane exists in this set at index 10 but has no accessor in
-                // Skin_1's part shown above. Names are not shared across classes.
+                // Skin_1. Names are not shared across classes.
                 return ((global::TypeSafe.Resource<global::UnityEngine.Texture2D>)(__ts_internal_resources[10]));
             }
         }
@@ -862,8 +862,7 @@ public sealed partial class SRResources
     public sealed partial class Skin_4
     {
         /// <summary>
-        /// This part gives the list no initializer and no static constructor. The field is null
-        /// until something assigns it.
+        /// Assigned only by the static constructor, which lies in SRResources.Skin3ShowBusRoadMap.cs.
         /// </summary>
         private static global::System.Collections.Generic.IList<global::TypeSafe.IResource> __ts_internal_resources;
         /// <summary>
