@@ -255,7 +255,7 @@ public class AICar : MonoBehaviour {
             return;
         }
 
-        if (Physics.Raycast(transform.position + transform.transform.up*0.1f, -transform.transform.up, 1, groundLayer))
+        if (Physics.Raycast(transform.position + transform.up*0.1f, -transform.up, 1, groundLayer))
         {
             isRun = true;
         }  

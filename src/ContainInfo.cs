@@ -27,14 +27,14 @@ public class ContainInfo : MonoBehaviour
 
 	void OnTriggerEnter(Collider other)
 	{
-		if (other.gameObject.name == ("ParkCube_SmallCar"))
+		if (other.gameObject.name == "ParkCube_SmallCar")
 		{
 		}
 	}
 
 	void OnTriggerExit(Collider other)
 	{
-		if (other.gameObject.name == ("ParkCube_SmallCar"))
+		if (other.gameObject.name == "ParkCube_SmallCar")
 		{
 		}
 	}
@@ -85,7 +85,7 @@ public class ContainInfo : MonoBehaviour
                 // cellPosition[i] must match cellTriggers[i] and be at least as long.
                 obj.transform.parent = cellPosition[i].parent;
                 obj.transform.position = cellPosition[i].position;
-                obj.transform.rotation = cellPosition[i].rotation;;
+                obj.transform.rotation = cellPosition[i].rotation;
                 // Retargeting the trigger makes later swaps and GetNowActiveSmallCar act on the
                 // new car.
                 cellTriggers[i].target = obj.transform.FindChild("ParkCube_SmallCar");

@@ -23,7 +23,7 @@ public class Garage:SDKComponent
     public Text fullDateNeedMoney;
 
     bool isnowPageLock;
-    public List<GameDataEditor.GDECarData> cars = new List<GDECarData>();
+    public List<GDECarData> cars = new List<GDECarData>();
 
     public List<GameObject> carShows = new List<GameObject>();
 
@@ -136,7 +136,7 @@ public class Garage:SDKComponent
     }
 
 
-    public GameDataEditor.GDECarData GetNowCar()
+    public GDECarData GetNowCar()
     {
         return cars[nowCar];
     }
@@ -164,7 +164,7 @@ public class Garage:SDKComponent
         }
         else
         {
-            leftButton.GetComponent<Image>().color = new Color(1, 1, 1, 1);;
+            leftButton.GetComponent<Image>().color = Color.white;
             leftButton.GetComponent<Button>().interactable = true;
             leftButton.GetComponent<Image>().sprite = lrSprite[1];
         }
@@ -177,7 +177,7 @@ public class Garage:SDKComponent
         }
         else
         {
-            rightButton.GetComponent<Image>().color = new Color(1, 1, 1, 1); ;
+            rightButton.GetComponent<Image>().color = Color.white;
             rightButton.GetComponent<Button>().interactable = true;
             rightButton.GetComponent<Image>().sprite = lrSprite[1];
         }
@@ -185,9 +185,9 @@ public class Garage:SDKComponent
         //设定模型
         for (int i = 0; i < carShows.Count; i++)
         {
-            carShows[i].gameObject.SetActive(false);
+            carShows[i].SetActive(false);
         }
-        carShows[nowCar].gameObject.SetActive(true);
+        carShows[nowCar].SetActive(true);
 
         //判断是否上锁
         if (cars[nowCar].isunlcok)
@@ -234,10 +234,10 @@ public class Garage:SDKComponent
         // Stats grow linearly with level. For example, speed 40, speedAdd 6 and level 2 give 52,
         // and the max at level 5 is 70. The sliders then read 0.52 and 0.70.
         float nowspeed = cars[nowCar].speed + cars[nowCar].nowLevel * cars[nowCar].speedAdd;
-        float maxspeed = cars[nowCar].speed + (5) * cars[nowCar].speedAdd;
+        float maxspeed = cars[nowCar].speed + 5 * cars[nowCar].speedAdd;
 
         float nowhandl = cars[nowCar].handl + cars[nowCar].nowLevel * cars[nowCar].handlAdd;
-        float maxhandl = cars[nowCar].handl + (5) * cars[nowCar].handlAdd;
+        float maxhandl = cars[nowCar].handl + 5 * cars[nowCar].handlAdd;
 
         speedLevel.value = nowspeed / 100f;
         speedMaxLevel.value = maxspeed / 100f;
