@@ -76,20 +76,20 @@ public class AICar : MonoBehaviour {
         }   
     }
 
-    Vector3 vec3=Vector3.zero;
+    Vector3 localTarget=Vector3.zero;
     private void AICtrl()
     {
         if (!isGhost) {
             // Target in local space: z is distance ahead, x is sideways offset, so Atan(x/z) is
             // the heading error in radians.
-            vec3 = transform.InverseTransformPoint(targetPosition);
+            localTarget = transform.InverseTransformPoint(targetPosition);
             // A target behind the car (z < 0) would flip the sign of Atan, so the car turns at
             // full steerSpeed instead; z == 0 gives x/0, which in float is infinity and Atan of
             // that is ±π/2.
-            if (vec3.z >= 0)
+            if (localTarget.z >= 0)
             {
                 transform.Translate(0, 0, speed * Time.deltaTime);
-                transform.Rotate(0, Mathf.Atan(vec3.x / vec3.z) * steerSpeed * Time.deltaTime, 0);
+                transform.Rotate(0, Mathf.Atan(localTarget.x / localTarget.z) * steerSpeed * Time.deltaTime, 0);
             }
             else {
                 transform.Translate(0, 0, speed * Time.deltaTime);

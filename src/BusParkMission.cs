@@ -10,14 +10,14 @@ public class BusParkMission : MonoBehaviour {
     /// </summary>
     void Start()
     {
-        int b = Random.Range(3, 5);
+        int removeCount = Random.Range(3, 5);
 
-        for (int i = 0; i < b; i++)
+        for (int i = 0; i < removeCount; i++)
         {
 
-            int c = Random.Range(0, list.Count);
-            Destroy(list[c].gameObject);
-            list.RemoveAt(c);
+            int index = Random.Range(0, list.Count);
+            Destroy(list[index].gameObject);
+            list.RemoveAt(index);
         }
     }
 

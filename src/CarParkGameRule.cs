@@ -314,56 +314,56 @@ public class CarParkGameRule : MonoBehaviour {
         UITween.SetTweenHide("Star1");
         UITween.SetTweenHide("Star2");
         UITween.SetTweenHide("Star3");
-        int st = 0;
-        float x = 1;
+        int stars = 0;
+        float winOverDelay = 1;
         // One star for each threshold the remaining time beats; each star adds 0.3 s before
         // winOver is shown.
         if (time > Main.Sington().GetNowLevelData(Main.Sington().GetUserData().nowlevel).g1st)
         {
-            x += 0.3f;
+            winOverDelay += 0.3f;
             UITween.ShowTween("Star1");
-            st++;
+            stars++;
         }
 
         if (time > Main.Sington().GetNowLevelData(Main.Sington().GetUserData().nowlevel).g2st)
         {
             UITween.ShowTween("Star2");
-            x += 0.3f;
+            winOverDelay += 0.3f;
 
-            st++;
+            stars++;
         }
 
         if (time > Main.Sington().GetNowLevelData(Main.Sington().GetUserData().nowlevel).g3st)
         {
             UITween.ShowTween("Star3");
-            x += 0.3f;
-            st++;
+            winOverDelay += 0.3f;
+            stars++;
         }
 
         int money = 0;
-        int lxt = 0;
+        int newStars = 0;
         // Coins are paid only for stars beyond the best so far. Example: best 1 and now 3 pays 2 ×
         // money.
-        if (st> Main.Sington().GetNowLevelData(Main.Sington().GetUserData().nowlevel).nowStars)
+        if (stars> Main.Sington().GetNowLevelData(Main.Sington().GetUserData().nowlevel).nowStars)
         {
-            lxt = (st - Main.Sington().GetNowLevelData(Main.Sington().GetUserData().nowlevel).nowStars);
-            money = (st - Main.Sington().GetNowLevelData(Main.Sington().GetUserData().nowlevel).nowStars) * Main.Sington().GetNowLevelData(level).money;
-            Main.Sington().GetNowLevelData(Main.Sington().GetUserData().nowlevel).nowStars = st;
+            newStars = (stars - Main.Sington().GetNowLevelData(Main.Sington().GetUserData().nowlevel).nowStars);
+            money = (stars - Main.Sington().GetNowLevelData(Main.Sington().GetUserData().nowlevel).nowStars) * Main.Sington().GetNowLevelData(level).money;
+            Main.Sington().GetNowLevelData(Main.Sington().GetUserData().nowlevel).nowStars = stars;
         }
         // Unlocks the next level when the data has one.
         if (Main.Sington().GetNowLevelData(Main.Sington().GetUserData().nowlevel + 1) != null)
             Main.Sington().GetNowLevelData(Main.Sington().GetUserData().nowlevel+1).isunlcok=true;
 
-        uiCtrl.SetWinInfo(money, (int)time * Main.Sington().GetNowLevelData(level).exmoney, "x" + lxt+"    x"+Main.Sington().GetNowLevelData(level).money, "x" + (int)time + "    x" + Main.Sington().GetNowLevelData(level).exmoney);
+        uiCtrl.SetWinInfo(money, (int)time * Main.Sington().GetNowLevelData(level).exmoney, "x" + newStars+"    x"+Main.Sington().GetNowLevelData(level).money, "x" + (int)time + "    x" + Main.Sington().GetNowLevelData(level).exmoney);
         // Time bonus is whole remaining seconds × exmoney. Example: 42.7 s left and exmoney 5
         // gives 210.
         Main.Sington().GetUserData().money += money + (int)time * Main.Sington().GetNowLevelData(level).exmoney;
-        DOVirtual.DelayedCall(x, () => {
+        DOVirtual.DelayedCall(winOverDelay, () => {
             UITween.ShowTween("winOver");
         }, true);
 
         UITween.HideTween("RateOver");
-       DOVirtual.DelayedCall(x + 0.5f, ()=> {
+       DOVirtual.DelayedCall(winOverDelay + 0.5f, ()=> {
             RatemeLevelHandler.GetInstance().CompleteLevel(level.ToString()
                , () => {
                    UITween.ShowTween("RateOver");
