@@ -66,7 +66,7 @@ public static class Program
         Host.Step();
     }
 
-    static bool Shown(string tween)
+    public static bool Shown(string tween)
     {
         return GameObject.Find(tween).GetComponent<UITween>().isShow;
     }

@@ -25,7 +25,7 @@ public abstract class GameTest
 
     protected static bool Shown(string tween)
     {
-        return Named<UITween>(tween).isShow;
+        return Program.Shown(tween);
     }
 
     protected static Collider Cube(Component car)
